@@ -43,7 +43,6 @@ namespace Icm2_0
                     dataGridView1.Rows[i].Cells[j].Value = "0";
                 }
             }
-            dataGridView1.AutoResizeRowHeadersWidth(DataGridViewRowHeadersWidthSizeMode.AutoSizeToAllHeaders);
         }
         /// <summary>
         /// 分析：可达矩阵、傻瓜矩阵、级别分配、各层父节点，然后打开分析窗口
