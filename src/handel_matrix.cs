@@ -341,8 +341,8 @@ namespace Icm2_0
             root_node.Text = al_level[0][0] + "";
             TreeNode temp_node = new TreeNode();
             temp_node = root_node;
-            // Levels run from 1 to Length-2.
-            for (int i = 1; i < al_level.Length-1; i++)
+            // Levels run from 1 to Length-1.
+            for (int i = 1; i < al_level.Length; i++)
             {
                 // Only the root has no parent, so the else branch runs on the first pass only.
                 if (temp_node.Parent!=null)
@@ -360,7 +360,8 @@ namespace Icm2_0
                                 new_node.Text = al_level[i][j]+"";
                                 node.Nodes.Add(new_node);
                             }
-                            temp_node = node;
+                            // temp_node moves to a node of this level, as the next pass expects.
+                            temp_node = node.Nodes[0];
                             break;
                         }
                     }
@@ -375,9 +376,10 @@ namespace Icm2_0
                     }
                     foreach (TreeNode node in root_node.Nodes)
                     {
-                        // temp_node moves to the root child named by al_point[i]. The next pass
-                        // goes back to its parent to find where to attach.
-                        if (node.Text.Equals(al_point[i]+""))
+                        // Level 1 hangs under the root itself, so temp_node moves to the first
+                        // node of level 1. The next pass goes back to its parent to find where to
+                        // attach.
+                        if (node.Text.Equals(al_level[i][0]+""))
                         {
                             temp_node = node;
                             break;
