@@ -84,11 +84,12 @@ namespace Icm2_0
             int width = 0;
             int height = 0;
             
-            // Here "width" holds the bitmap height: one band per level, but at least the panel
-            // height. For example, 4 levels × 50 = 200 is below 431, so 431 is used.
-            if ( level_list.Length* height_interval>layel_pl.Height )
+            // Here "width" holds the bitmap height: one band per level plus the 30-pixel margin and
+            // one circle, but at least the panel height. For example, 4 levels × 50 + 30 + 16 = 246
+            // is below 431, so 431 is used.
+            if ( level_list.Length* height_interval + 30 + radius*2 >layel_pl.Height )
             {
-                width = level_list.Length * height_interval;
+                width = level_list.Length * height_interval + 30 + radius*2;
               
             }
             else
@@ -96,7 +97,7 @@ namespace Icm2_0
                 width =layel_pl.Height;
             }
             // Here "height" first counts the nodes in the widest level, then becomes the bitmap
-            // width.
+            // width, with the same margin and circle.
             foreach (var item in level_list)
             {
                 if (item.Count>height)
@@ -104,9 +105,9 @@ namespace Icm2_0
                     height = item.Count;
                 }
             }
-            if (height * width_interval>layel_pl.Width )
+            if (height * width_interval + 30 + radius*2 >layel_pl.Width )
             {
-                height *= width_interval;
+                height = height * width_interval + 30 + radius*2;
             }
             else
             {
@@ -117,6 +118,7 @@ namespace Icm2_0
             Bitmap bt = new Bitmap(height, width);
             Graphics gr=System.Drawing.Graphics.FromImage(bt);
             Pen pen=new Pen(Color.Black,1);
+            Font font = new Font("宋体", 9);
             AdjustableArrowCap lineCap = new AdjustableArrowCap(3, 3);//设置箭头
             pen.CustomEndCap = lineCap;
             int heigh_count = 0;
@@ -134,7 +136,7 @@ namespace Icm2_0
                     gr.DrawEllipse(pen, width_count, heigh, radius*2, radius*2);
                     // The label is offset by radius/2 using integer division, so a radius of 8
                     // puts the text 4 pixels inside the circle.
-                    gr.DrawString(item[i].ToString(), new Font("宋体", 9), Brushes.Black, 30+radius/2 + i * width_interval, 30 + radius/2 + heigh_count * height_interval);
+                    gr.DrawString(item[i].ToString(), font, Brushes.Black, 30+radius/2 + i * width_interval, 30 + radius/2 + heigh_count * height_interval);
                     point_li.Add(Convert.ToInt32( item[i]),new Point(width_count,heigh));//保存每个节点的坐标，供下一步作图使用
                     // al_point needs one entry per level. An entry of 0 means the level has no
                     // upper node, so no line is drawn.
@@ -153,8 +155,13 @@ namespace Icm2_0
                 heigh_count++;
             }
             gr.Dispose();
-            // The old image is replaced but not disposed, so every redraw allocates a new bitmap.
+            font.Dispose();
+            pen.Dispose();
+            lineCap.Dispose();
+            Image old_image = pictureBox1.Image;
             pictureBox1.Image = bt;//将图像显示在画图区
+            if (old_image != null)
+                old_image.Dispose();
         }
         /// <summary>
         /// 测试按钮

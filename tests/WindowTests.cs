@@ -140,9 +140,10 @@ namespace Icm2_0.Tests
                 find<TextBox>(form3, "hor_padding_tb").Text = "300";
                 find<TextBox>(form3, "ver_padding_tb").Text = "200";
                 find<Button>(form3, "draw_btn").PerformClick();
-                // Three levels of 200 make the picture 600 high, and node 2 moves to (330, 430).
+                // Three levels of 200, the 30-pixel margin and a circle of 20 make the picture 650
+                // high, and node 2 moves to (330, 430).
                 Bitmap redrawn = (Bitmap)picture.Image;
-                Assert.Equal(600, redrawn.Height);
+                Assert.Equal(650, redrawn.Height);
                 Assert.NotEqual(0, redrawn.GetPixel(330, 440).A);
                 Assert.NotEqual(0, redrawn.GetPixel(350, 440).A);
             });
