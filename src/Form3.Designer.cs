@@ -214,7 +214,7 @@ namespace Icm2_0
             this.export_btn.TabIndex = 2;
             this.export_btn.Text = "Export";
             this.export_btn.UseVisualStyleBackColor = true;
-            this.export_btn.Click += new System.EventHandler(this.button1_Click_1);
+            this.export_btn.Click += new System.EventHandler(this.export_btn_Click);
             // 
             // layel_pl
             // 

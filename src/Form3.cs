@@ -209,7 +209,7 @@ namespace Icm2_0
 
         }
 
-        private void button1_Click_1(object sender, EventArgs e)
+        private void export_btn_Click(object sender, EventArgs e)
         {
             if (saveFileDialog1.ShowDialog()==DialogResult.OK)
             {
