@@ -84,38 +84,36 @@ namespace Icm2_0
             int width = 0;
             int height = 0;
             
-            // Here "width" holds the bitmap height: one band per level plus the 30-pixel margin and
-            // one circle, but at least the panel height. For example, 4 levels × 50 + 30 + 16 = 246
-            // is below 431, so 431 is used.
+            // "height" is the bitmap height: one band per level plus the 30-pixel margin and one
+            // circle, but at least the panel height. For example, 4 levels × 50 + 30 + 16 = 246 is
+            // below 431, so 431 is used.
             if ( level_list.Length* height_interval + 30 + radius*2 >layel_pl.Height )
             {
-                width = level_list.Length * height_interval + 30 + radius*2;
+                height = level_list.Length * height_interval + 30 + radius*2;
               
             }
             else
             {
-                width =layel_pl.Height;
+                height =layel_pl.Height;
             }
-            // Here "height" first counts the nodes in the widest level, then becomes the bitmap
-            // width, with the same margin and circle.
+            // "width" first counts the nodes in the widest level, then becomes the bitmap width,
+            // with the same margin and circle.
             foreach (var item in level_list)
             {
-                if (item.Count>height)
+                if (item.Count>width)
                 {
-                    height = item.Count;
+                    width = item.Count;
                 }
             }
-            if (height * width_interval + 30 + radius*2 >layel_pl.Width )
+            if (width * width_interval + 30 + radius*2 >layel_pl.Width )
             {
-                height = height * width_interval + 30 + radius*2;
+                width = width * width_interval + 30 + radius*2;
             }
             else
             {
-                height = layel_pl.Width;
+                width = layel_pl.Width;
             }
-            // Bitmap takes the width first, which is why the two swapped names are passed as
-            // (height, width).
-            Bitmap bt = new Bitmap(height, width);
+            Bitmap bt = new Bitmap(width, height);
             Graphics gr=System.Drawing.Graphics.FromImage(bt);
             Pen pen=new Pen(Color.Black,1);
             Font font = new Font("宋体", 9);
