@@ -221,34 +221,31 @@ namespace Icm2_0
 
         private void draw_btn_Click(object sender, EventArgs e)
         {
-            // These defaults are overwritten by TryParse before they are used.
-            int width = 50;
-            int height = 50;
-            int interval = 1;
+            int radius;
+            int width_interval;
+            int height_interval;
             if (string.IsNullOrEmpty(radius_tb.Text) || string.IsNullOrEmpty(hor_padding_tb.Text) || string.IsNullOrEmpty(ver_padding_tb.Text))
             {
                 MessageBox.Show("Please input width,height and line_heights");
                 return;
             }
-            // The radius box is parsed into "width", which is passed as the radius. The horizontal
-            // box becomes width_interval and the vertical box becomes height_interval.
-            if (!int.TryParse(radius_tb.Text, out width))
+            if (!int.TryParse(radius_tb.Text, out radius))
             {
                 MessageBox.Show("Please input width!");
                 return;
             }
-            if (!int.TryParse(hor_padding_tb.Text, out height))
+            if (!int.TryParse(hor_padding_tb.Text, out width_interval))
             {
                 MessageBox.Show("Please input height!");
                 return;
             }
-            if (!int.TryParse(ver_padding_tb.Text, out interval))
+            if (!int.TryParse(ver_padding_tb.Text, out height_interval))
             {
                 MessageBox.Show("Please input line_height!");
                 return;
             }
             // Zero or negative values pass these checks and go straight to draw_graph.
-            draw_graph(width, height, interval);
+            draw_graph(radius, width_interval, height_interval);
         }
     }
 }
