@@ -23,7 +23,7 @@ namespace Icm2_0
             DataTable dt = new DataTable();
             for (int i = 0; i < dgv.Columns.Count; i++)
             {
-                DataColumn dc = new DataColumn(dgv.Columns[i].Name.ToString());
+                DataColumn dc = new DataColumn(dgv.Columns[i].Name);
                 dt.Columns.Add(dc);
             }
             // If the grid allows adding rows, its blank new row is copied too.
@@ -78,7 +78,7 @@ namespace Icm2_0
             DataTable dt = new DataTable(table_name);
             for (int i = 1; i <= max_count; i++)//根据分级结果中最大节点数来添加列
             {
-                dt.Columns.Add("Node" + i.ToString(), System.Type.GetType("System.Int32")); ;
+                dt.Columns.Add("Node" + i.ToString(), System.Type.GetType("System.Int32"));
             }
             for (int i = 0; i < level_list.Length; i++)//遍历分级结果数组
             {
@@ -339,8 +339,7 @@ namespace Icm2_0
             // The root is the first node of level 0, so that level must not be empty.
             TreeNode root_node = new TreeNode();
             root_node.Text = al_level[0][0] + "";
-            TreeNode temp_node = new TreeNode();
-            temp_node = root_node;
+            TreeNode temp_node = root_node;
             // Levels run from 1 to Length-1.
             for (int i = 1; i < al_level.Length; i++)
             {
