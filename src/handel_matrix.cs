@@ -165,28 +165,28 @@ namespace Icm2_0
             // through any two-step path, leaving just the direct links.
             int n = transitive_Matrix.GetLength(0);
             int[,] temp_Matrix = new int[n, n];
-            int[,] temp_Matrix1 = new int[n, n];
+            int[,] square_Matrix = new int[n, n];
             for (int i = 0; i < n; i++)
                 for (int j = 0; j < n; j++)
                     temp_Matrix[i, j] = transitive_Matrix[i, j];
             for (int i = 0; i < n; i++)
                 for (int k = 0; k < n; k++)
                 {
-                    temp_Matrix1[i, k] = 0;
+                    square_Matrix[i, k] = 0;
                     for (int j = 0; j < n; j++)//矩阵开平方运算
                     {
                         // The running sum is clamped to 1 at each step, so R² stays boolean and
                         // cannot grow with n.
-                        temp_Matrix1[i, k] += transitive_Matrix[i, j] * transitive_Matrix[j, k];
-                        if (temp_Matrix1[i, k] > 0)
-                            temp_Matrix1[i, k] = 1;
+                        square_Matrix[i, k] += transitive_Matrix[i, j] * transitive_Matrix[j, k];
+                        if (square_Matrix[i, k] > 0)
+                            square_Matrix[i, k] = 1;
                     }
                 }
             // This gives 0/1 only when the input is transitive, so that R² ⊆ R. A pair that is in
             // R² but not in R would give -1.
             for (int i = 0; i < n; i++)
                 for (int j = 0; j < n; j++)
-                    temp_Matrix[i, j] -= temp_Matrix1[i, j];//可达矩阵开平方后结果矩阵的要素介于0与1之间
+                    temp_Matrix[i, j] -= square_Matrix[i, j];//可达矩阵开平方后结果矩阵的要素介于0与1之间
             return temp_Matrix;
         }
         /// <summary>
@@ -288,13 +288,13 @@ namespace Icm2_0
         public static ArrayList Level_Point(ArrayList[] al_level, int[,] skeleton_Matrix)
         {
             int n = skeleton_Matrix.GetLength(0);
-            ArrayList[] level_Matrix1 = new ArrayList[n + 1];//定义长度（实际大小）
+            ArrayList[] level_Matrix = new ArrayList[n + 1];//定义数组长度
             ArrayList level_point = new ArrayList();
             level_point.Add(0);
             bool[] judge_Matrix = new bool[n];
             int flag = 1;
             for (int i = 0; i < n + 1; i++)//初始化
-                level_Matrix1[i] = new ArrayList();//创建集合
+                level_Matrix[i] = new ArrayList();//创建集合
             for (int j = n - 1; j >= 0; j--)//遍历列
             {
                 for (int i = 0; i < n; i++)//遍历行
@@ -302,7 +302,7 @@ namespace Icm2_0
                     if (skeleton_Matrix[i, j] == 1)//如果行列交叉点为1的话
                     {//i为自变量之间的关系，j为因变量之间的关系；
                      //i可以推出j 
-                        level_Matrix1[flag].Add(i + 1);//那么就把i节点加在集合对应标志下
+                        level_Matrix[flag].Add(i + 1);//那么就把i节点加在集合对应标志下
                         judge_Matrix[i] = true;//并且这个节点的被扫描标志设置为true
                     }
 
@@ -314,7 +314,7 @@ namespace Icm2_0
             {
                 if (judge_Matrix[i] == false)
                 {
-                    level_Matrix1[0].Add(i + 1);
+                    level_Matrix[0].Add(i + 1);
                     judge_Matrix[i] = true;
                 }
               
@@ -322,7 +322,7 @@ namespace Icm2_0
             flag = 1;
             for (int i = n - 1; i >= 0; i--)//找出各层对应的父节点（指向）
             {
-                if (level_Matrix1[flag++].Count > 0)
+                if (level_Matrix[flag++].Count > 0)
                     level_point.Add(i + 1);//标志位下标与节点一一相对（每层都有一个节点指向），依次添加标志位指向的“父亲”节点
             }
             return level_point;
